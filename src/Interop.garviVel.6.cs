@@ -11,6 +11,9 @@ namespace garviVel
 	[ComImport]
 	public interface _cRecordset
 	{
+		[DispId(0)]
+		cFields Fields { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809359)]
 		DateTime UniqueID64ToVBDate([MarshalAs(UnmanagedType.Struct)][In][Out] ref object UniqueID64, [Optional][In][Out] ref double ReturnFracSeconds);

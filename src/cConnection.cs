@@ -233,5 +233,17 @@ namespace garviVel
         {
             System.GC.SuppressFinalize((object)this); 
         }
+
+        event __cConnection_CommitTransCompleteEventHandler __cConnection_Event.CommitTransComplete
+        {
+            add { add_CommitTransComplete(value); }
+            remove { remove_CommitTransComplete(value); }
+        }
+
+        event __cConnection_RollbackTransCompleteEventHandler __cConnection_Event.RollbackTransComplete
+        {
+            add { add_RollbackTransComplete(value); }
+            remove { remove_RollbackTransComplete(value); }
+        }
     }
 }

@@ -535,5 +535,41 @@ namespace garviVel
         {
             System.GC.SuppressFinalize((object)this);
         }
+
+        event __cRecordset_FieldChangeEventHandler __cRecordset_Event.FieldChange
+        {
+            add { add_FieldChange(value); }
+            remove { remove_FieldChange(value); }
+        }
+
+        event __cRecordset_MoveEventHandler __cRecordset_Event.Move
+        {
+            add { add_Move(value); }
+            remove { remove_Move(value); }
+        }
+
+        event __cRecordset_AddNewEventHandler __cRecordset_Event.AddNew
+        {
+            add { add_AddNew(value); }
+            remove { remove_AddNew(value); }
+        }
+
+        event __cRecordset_DeleteEventHandler __cRecordset_Event.Delete
+        {
+            add { add_Delete(value); }
+            remove { remove_Delete(value); }
+        }
+
+        event __cRecordset_QueryFinishedEventHandler __cRecordset_Event.QueryFinished
+        {
+            add { add_QueryFinished(value); }
+            remove { remove_QueryFinished(value); }
+        }
+
+        event __cRecordset_ResetEventHandler __cRecordset_Event.Reset
+        {
+            add { add_Reset(value); }
+            remove { remove_Reset(value); }
+        }
     }
 }

@@ -9,17 +9,20 @@ namespace garviVel {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("garviVel.__cRecordset\0\0")]
     public class cRecordsetClass : _cRecordset, cRecordset, __cRecordset_Event {
         
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        virtual public extern cFields Fields { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         virtual public extern System.DateTime UniqueID64ToVBDate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object UniqueID64, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] ref double ReturnFracSeconds);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809360)]
-        virtual public extern void AddNew();
+        extern void _cRecordset.AddNew();
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809361)]
-        virtual public extern void Delete();
+        extern void _cRecordset.Delete();
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
@@ -128,5 +131,17 @@ namespace garviVel {
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
         virtual public extern void set_Content([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array p0);
+
+        virtual public extern event __cRecordset_FieldChangeEventHandler FieldChange;
+
+        virtual public extern event __cRecordset_MoveEventHandler Move;
+
+        virtual public extern event __cRecordset_AddNewEventHandler AddNew;
+
+        virtual public extern event __cRecordset_DeleteEventHandler Delete;
+
+        virtual public extern event __cRecordset_QueryFinishedEventHandler QueryFinished;
+
+        virtual public extern event __cRecordset_ResetEventHandler Reset;
     }
 }

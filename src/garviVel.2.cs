@@ -336,6 +336,13 @@ namespace garviVel
 
 	[ComVisible(false)]
 	public delegate void __cConnection_RollbackTransCompleteEventHandler();
+
+	[ComVisible(false)]
+	[ComEventInterface(typeof(__cConnection), typeof(__cConnection_EventProvider))]
+	public interface __cConnection_Event {
+		event __cConnection_CommitTransCompleteEventHandler CommitTransComplete;
+		event __cConnection_RollbackTransCompleteEventHandler RollbackTransComplete;
+	}
 	#endregion connection
 
 	#region recordset interface
@@ -357,6 +364,17 @@ namespace garviVel
 
 	[ComVisible(false)]
 	public delegate void __cRecordset_ResetEventHandler();
+
+	[ComVisible(false)]
+	[ComEventInterface(typeof(__cRecordset), typeof(__cRecordset_EventProvider))]
+	public interface __cRecordset_Event {
+		event __cRecordset_FieldChangeEventHandler FieldChange;
+		event __cRecordset_MoveEventHandler Move;
+		event __cRecordset_AddNewEventHandler AddNew;
+		event __cRecordset_DeleteEventHandler Delete;
+		event __cRecordset_QueryFinishedEventHandler QueryFinished;
+		event __cRecordset_ResetEventHandler Reset;
+	}
 	#endregion recordset inteface
 
 	#region functions
@@ -419,6 +437,9 @@ namespace garviVel
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation)]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface _IAggregateFunction {
+		[DispId(1745027072)]
+		string NamesCommaSeparated { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
 		[DispId(1610809345)]
 		void CallbackStep(int ZeroBasedNameIndex, int ParamCount, [In, Out, MarshalAs(UnmanagedType.Interface)] ref cUDFMethods UDF);
 
@@ -432,6 +453,9 @@ namespace garviVel
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface _ICollation
 	{
+		[DispId(1745027072)]
+		string NamesCommaSeparated { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
 		[DispId(1610809345)]
 		int CallbackCollate(int ZeroBasedNameIndex, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string S1, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string S2);
 	}
@@ -442,6 +466,9 @@ namespace garviVel
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface _IFunction
 	{
+		[DispId(1745027072)]
+		string NamesCommaSeparated { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
 		[DispId(1610809345)]
 		void Callback(int ZeroBasedNameIndex, int ParamCount, [In, Out, MarshalAs(UnmanagedType.Interface)] ref cUDFMethods UDF);
 	}

@@ -81,6 +81,8 @@ namespace garviVel
     [ClassInterface(ClassInterfaceType.None)]
     public class IAggregateFunctionClass : _IAggregateFunction, IAggregateFunction
     {
+        [DispId(1745027072)]
+        public virtual extern string NamesCommaSeparated { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809345)]
         public virtual extern void CallbackStep([In] int ZeroBasedNameIndex, [In] int ParamCount, [In][Out][MarshalAs(UnmanagedType.Interface)] ref cUDFMethods UDF);
@@ -95,6 +97,8 @@ namespace garviVel
     [ClassInterface(ClassInterfaceType.None)]
     public class ICollationClass : _ICollation, ICollation
     {
+        [DispId(1745027072)]
+        public virtual extern string NamesCommaSeparated { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// S1 and S2 travel as BSTRs in both directions, so any change the callee makes reaches the
         /// caller's variables.
@@ -110,6 +114,8 @@ namespace garviVel
     [ClassInterface(ClassInterfaceType.None)]
     public class IFunctionClass : _IFunction, IFunction
     {
+        [DispId(1745027072)]
+        public virtual extern string NamesCommaSeparated { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809345)]
         public virtual extern void Callback([In] int ZeroBasedNameIndex, [In] int ParamCount, [In][Out][MarshalAs(UnmanagedType.Interface)] ref cUDFMethods UDF);
