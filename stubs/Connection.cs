@@ -42,6 +42,13 @@ namespace garviVel.Stubs
             return cmd;
         }
 
+        /// <summary>Throws SQLite's message for a failing result code.</summary>
+        internal void Check(int rc)
+        {
+            if (rc != raw.SQLITE_OK && rc != raw.SQLITE_ROW && rc != raw.SQLITE_DONE)
+                throw new SqliteException(raw.sqlite3_errmsg(Db.Handle).utf8_to_string(), rc);
+        }
+
         private int Run(string sql, params object[] values)
         {
             using SqliteCommand cmd = Command(sql, values);
@@ -122,12 +129,11 @@ namespace garviVel.Stubs
         public bool OpenDB(ref string FileName, ref string EncrKey, bool EnableVBFunctions = true) =>
             Open(FileName, EncrKey, SqliteOpenMode.ReadWrite);
 
-        public cRecordset OpenSchema() => throw new NotSupportedException();
+        public cRecordset OpenSchema() => new Recordset(this, "SELECT type, name, tbl_name, sql FROM main.sqlite_master", true);
 
         public void ReKey(ref string NewEncrKey)
         {
-            int rc = raw.sqlite3_rekey(Db.Handle, Encoding.UTF8.GetBytes(NewEncrKey ?? ""));
-            if (rc != raw.SQLITE_OK) throw new SqliteException(raw.sqlite3_errmsg(db.Handle).utf8_to_string(), rc);
+            Check(raw.sqlite3_rekey(Db.Handle, Encoding.UTF8.GetBytes(NewEncrKey ?? "")));
         }
 
         public void AttachDataBase(ref string FileName, ref string DataBaseName, ref string EncrKey) =>
@@ -149,7 +155,7 @@ namespace garviVel.Stubs
             }
         }
 
-        public cRecordset OpenRecordset(ref string SQL, bool ReadOnly = false) => throw new NotSupportedException();
+        public cRecordset OpenRecordset(ref string SQL, bool ReadOnly = false) => new Recordset(this, SQL, ReadOnly);
 
         public int AffectedRows => raw.sqlite3_changes(Db.Handle);
 
