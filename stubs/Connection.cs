@@ -194,7 +194,7 @@ namespace garviVel.Stubs
 
         public void Cancel() => raw.sqlite3_interrupt(Db.Handle);
 
-        public cCommand CreateCommand(ref string SQL) => throw new NotSupportedException();
+        public cCommand CreateCommand(ref string SQL) => new Command(this, SQL);
 
         public bool Execute(ref string SQL)
         {
