@@ -212,17 +212,48 @@ namespace garviVel.Stubs
 
         public string LastDBError() => lastError;
 
-        public bool AddUserDefinedFunction(ref IFunction New_ObjectIFunc) => throw new NotSupportedException();
+        /// <summary>Registers or unregisters each of the names an object serves, with its index.</summary>
+        private bool ForEachName(string namesCommaSeparated, Action<string, int> register) => Try(() =>
+        {
+            string[] names = namesCommaSeparated.Split(',');
+            for (int i = 0; i < names.Length; i++) register(names[i].Trim(), i);
+        });
 
-        public bool RemoveUserDefinedFunction(ref IFunction New_ObjectIFunc) => throw new NotSupportedException();
+        public bool AddUserDefinedFunction(ref IFunction New_ObjectIFunc)
+        {
+            IFunction function = New_ObjectIFunc;
+            return ForEachName(function.NamesCommaSeparated, (name, index) => Db.CreateFunction(name, (object[] args) =>
+                UDFMethods.Call(args, udf => function.Callback(index, args.Length, ref udf))));
+        }
 
-        public bool AddUserDefinedAggregateFunction(ref IAggregateFunction New_ObjectIAggFunc) => throw new NotSupportedException();
+        public bool RemoveUserDefinedFunction(ref IFunction New_ObjectIFunc) =>
+            ForEachName(New_ObjectIFunc.NamesCommaSeparated, (name, _) => Db.CreateFunction(name, (Func<object[], object>)null));
 
-        public bool RemoveUserDefinedAggregateFunction(ref IAggregateFunction New_ObjectIAggFunc) => throw new NotSupportedException();
+        /// <summary>CallbackStep for each row of a group, CallbackFinal for the group's result.</summary>
+        public bool AddUserDefinedAggregateFunction(ref IAggregateFunction New_ObjectIAggFunc)
+        {
+            IAggregateFunction aggregate = New_ObjectIAggFunc;
+            return ForEachName(aggregate.NamesCommaSeparated, (name, index) => Db.CreateAggregate(name, 0,
+                (int rows, object[] args) =>
+                {
+                    UDFMethods.Call(args, udf => aggregate.CallbackStep(index, args.Length, ref udf));
+                    return rows + 1;
+                },
+                rows => UDFMethods.Call(Array.Empty<object>(), udf => aggregate.CallbackFinal(index, ref udf))));
+        }
 
-        public bool AddUserDefinedCollation(ref ICollation New_ObjectIColl) => throw new NotSupportedException();
+        public bool RemoveUserDefinedAggregateFunction(ref IAggregateFunction New_ObjectIAggFunc) =>
+            ForEachName(New_ObjectIAggFunc.NamesCommaSeparated, (name, _) => Db.CreateAggregate(name, 0, (Func<int, object[], int>)null, (Func<int, object>)null));
 
-        public bool RemoveUserDefinedCollation(ref ICollation New_ObjectIColl) => throw new NotSupportedException();
+        public bool AddUserDefinedCollation(ref ICollation New_ObjectIColl)
+        {
+            ICollation collation = New_ObjectIColl;
+            return ForEachName(collation.NamesCommaSeparated, (name, index) => Db.CreateCollation(name, (s1, s2) =>
+                collation.CallbackCollate(index, ref s1, ref s2)));
+        }
+
+        public bool RemoveUserDefinedCollation(ref ICollation New_ObjectIColl) =>
+            ForEachName(New_ObjectIColl.NamesCommaSeparated, (name, _) => Db.CreateCollation(name, null));
 
         /// <summary>100 ns ticks since VB's day zero, one more than the last when the clock has not moved.</summary>
         public object UniqueID64
