@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Linq;
 using System.Text;
 using Microsoft.Data.Sqlite;
 using SQLitePCL;
@@ -30,8 +29,6 @@ namespace garviVel.Stubs
         /// <summary>The open database; an exception carrying the reason while none is open.</summary>
         internal SqliteConnection Db => db ?? throw new InvalidOperationException("No database is open.");
 
-        internal string Error { set => lastError = value; }
-
         internal static string Format(DateTime d, string format) => d.ToString(format, CultureInfo.InvariantCulture);
 
         internal SqliteCommand Command(string sql, params object[] values)
@@ -49,10 +46,10 @@ namespace garviVel.Stubs
                 throw new SqliteException(raw.sqlite3_errmsg(Db.Handle).utf8_to_string(), rc);
         }
 
-        private int Run(string sql, params object[] values)
+        internal void Run(string sql, params object[] values)
         {
             using SqliteCommand cmd = Command(sql, values);
-            return cmd.ExecuteNonQuery();
+            cmd.ExecuteNonQuery();
         }
 
         /// <summary>Runs a bool member's work: false, with SQLite's message kept, on failure.</summary>
@@ -131,10 +128,7 @@ namespace garviVel.Stubs
 
         public cRecordset OpenSchema() => new Recordset(this, "SELECT type, name, tbl_name, sql FROM main.sqlite_master", true);
 
-        public void ReKey(ref string NewEncrKey)
-        {
-            Check(raw.sqlite3_rekey(Db.Handle, Encoding.UTF8.GetBytes(NewEncrKey ?? "")));
-        }
+        public void ReKey(ref string NewEncrKey) => Check(raw.sqlite3_rekey(Db.Handle, Encoding.UTF8.GetBytes(NewEncrKey ?? "")));
 
         public void AttachDataBase(ref string FileName, ref string DataBaseName, ref string EncrKey) =>
             Run("ATTACH DATABASE @p0 AS " + Quote(DataBaseName) + " KEY @p1", FileName, EncrKey ?? "");

@@ -168,32 +168,27 @@ namespace garviVel.Stubs
             List<int> all = Enumerable.Range(0, columns.Count).ToList(), keys = all.Where(i => columns[i].Key).ToList();
             if (keys.Count == 0) keys = all;
             string target = Connection.Quote(table);
-            string Names(IEnumerable<int> cols, string join, Func<int, int, string> item) =>
-                string.Join(join, cols.Select((c, n) => item(c, n)));
-            void Write(string statement, IEnumerable<(int Col, object Value)> values)
-            {
-                using var cmd = Cnn.Command(statement, values.Select(v => ToStorage(v.Value, columns[v.Col])).ToArray());
-                cmd.ExecuteNonQuery();
-            }
-            string where(int offset) => Names(keys, " AND ", (c, n) => Connection.Quote(columns[c].Origin) + " IS @p" + (offset + n));
-            using (var begin = Cnn.Command("SAVEPOINT UpdateBatch")) begin.ExecuteNonQuery();
+            string Column(int c) => Connection.Quote(columns[c].Origin);
+            string Join(IEnumerable<int> cols, string separator, Func<int, int, string> item) => string.Join(separator, cols.Select(item));
+            string Where(int offset) => Join(keys, " AND ", (c, n) => Column(c) + " IS @p" + (offset + n));
+            void Write(string statement, IEnumerable<(int Col, object Value)> values) =>
+                Cnn.Run(statement, values.Select(v => ToStorage(v.Value, columns[v.Col])).ToArray());
+            Cnn.Run("SAVEPOINT UpdateBatch");
             try
             {
                 foreach ((_, Row row) in deleted)
-                    Write("DELETE FROM " + target + " WHERE " + where(0), keys.Select(c => (c, row.Original[c])));
+                    Write("DELETE FROM " + target + " WHERE " + Where(0), keys.Select(c => (c, row.Original[c])));
                 foreach (Row row in rows.Where(r => r.Changed && !r.Added))
-                    Write("UPDATE " + target + " SET " + Names(all, ", ", (c, n) => Connection.Quote(columns[c].Origin) + " = @p" + n)
-                        + " WHERE " + where(all.Count), all.Select(c => (c, row.Values[c])).Concat(keys.Select(c => (c, row.Original[c]))));
+                    Write("UPDATE " + target + " SET " + Join(all, ", ", (c, n) => Column(c) + " = @p" + n) + " WHERE " + Where(all.Count),
+                        all.Select(c => (c, row.Values[c])).Concat(keys.Select(c => (c, row.Original[c]))));
                 foreach (Row row in rows.Where(r => r.Added))
-                    Write("INSERT INTO " + target + " (" + Names(all, ", ", (c, n) => Connection.Quote(columns[c].Origin)) + ") VALUES ("
-                        + Names(all, ", ", (c, n) => "@p" + n) + ")", all.Select(c => (c, row.Values[c])));
-                using var release = Cnn.Command("RELEASE UpdateBatch");
-                release.ExecuteNonQuery();
+                    Write("INSERT INTO " + target + " (" + Join(all, ", ", (c, n) => Column(c)) + ") VALUES (" + Join(all, ", ", (c, n) => "@p" + n) + ")",
+                        all.Select(c => (c, row.Values[c])));
+                Cnn.Run("RELEASE UpdateBatch");
             }
             catch
             {
-                using var rollback = Cnn.Command("ROLLBACK TO UpdateBatch; RELEASE UpdateBatch");
-                rollback.ExecuteNonQuery();
+                Cnn.Run("ROLLBACK TO UpdateBatch; RELEASE UpdateBatch");
                 throw;
             }
             foreach (Row row in rows)

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Text;
 using garviVel.Stubs;
 using Xunit;
@@ -11,12 +10,6 @@ namespace garviVel.Tests
         private readonly cConnection cn = new Connection();
 
         public CommandTests() => cn.CreateNewDB();
-
-        private object[] Rows(string sql)
-        {
-            string all = "";
-            return cn.OpenRecordset(sql).GetRows(-1, 0, ref all, true).Cast<object>().ToArray();
-        }
 
         [Fact]
         public void InsertsRowsThroughOnePreparedCommand()
@@ -41,7 +34,7 @@ namespace garviVel.Tests
                 "one", 7L, 1L << 40, 2.5, true, new byte[] { 1, 2 },
                 DBNull.Value, 7L, 1L << 40, 2.5, false, new byte[] { 1, 2 },
                 DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value
-            }, Rows("SELECT * FROM t ORDER BY rowid"));
+            }, Query.Values(cn, "SELECT * FROM t ORDER BY rowid"));
 
             insert.set_SQL("DELETE FROM t WHERE s IS ?1");
             Assert.Equal("DELETE FROM t WHERE s IS ?1", insert.get_SQL());
@@ -69,7 +62,7 @@ namespace garviVel.Tests
             insert.SetShortDate(2, when);
             insert.SetTime(3, when);
             Assert.True(insert.Execute());
-            Assert.Equal(new object[] { cn.GetDateString(when), cn.GetShortDateString(when), cn.GetTimeString(when) }, Rows("SELECT * FROM t"));
+            Assert.Equal(new object[] { cn.GetDateString(when), cn.GetShortDateString(when), cn.GetTimeString(when) }, Query.Values(cn, "SELECT * FROM t"));
         }
 
         [Fact]
@@ -83,7 +76,7 @@ namespace garviVel.Tests
             insert.SetTextUTF8Ptr(2, memory.Put(utf8), utf8.Length);
             insert.SetBlobPtr(3, memory.Put(blob), blob.Length);
             Assert.True(insert.Execute());
-            Assert.Equal(new object[] { "wide ä", "narrow ö", blob }, Rows("SELECT * FROM t"));
+            Assert.Equal(new object[] { "wide ä", "narrow ö", blob }, Query.Values(cn, "SELECT * FROM t"));
         }
 
         [Fact]
@@ -96,7 +89,7 @@ namespace garviVel.Tests
             Assert.Contains("NOT NULL constraint failed", cn.LastDBError());
             insert.SetText(1, "fine");
             Assert.True(insert.Execute());
-            Assert.Equal(new object[] { "fine" }, Rows("SELECT name FROM t"));
+            Assert.Equal(new object[] { "fine" }, Query.Values(cn, "SELECT name FROM t"));
         }
     }
 }

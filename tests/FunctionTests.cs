@@ -13,12 +13,6 @@ namespace garviVel.Tests
 
         public FunctionTests() => cn.CreateNewDB();
 
-        private object[] Values(string sql)
-        {
-            string all = "";
-            return cn.OpenRecordset(sql).GetRows(-1, 0, ref all, true).Cast<object>().ToArray();
-        }
-
         /// <summary>describe(...) reports its arguments as read back; pick(kind, ...) sets a result of that kind.</summary>
         private sealed class Scalar : IFunction
         {
@@ -96,11 +90,11 @@ namespace garviVel.Tests
             Assert.True(cn.AddUserDefinedFunction(ref function));
 
             Assert.Equal(new object[] { "1,1,2,3,4,3,2|42|1099511627776|2.5|héllo|6|1.2|2024-02-29T13:05:09|2024-02-29T12:00:00" },
-                Values("SELECT describe(42, 1099511627776, 2.5, 'héllo', x'0102', '2024-02-29 13:05:09', 45351.5)"));
+                Query.Values(cn, "SELECT describe(42, 1099511627776, 2.5, 'héllo', x'0102', '2024-02-29 13:05:09', 45351.5)"));
             Assert.Equal((0, 7), scalar.Calls[0]);
 
             Assert.Equal(new object[] { -5L, 1L << 40, 0.25, "txt", new byte[] { 3, 4 }, "2024-02-29 13:05:09", "2024-02-29", "13:05:09", 9L, DBNull.Value },
-                Values("SELECT pick('int32'), pick('int64'), pick('double'), pick('text'), pick('blob'), pick('date'), "
+                Query.Values(cn, "SELECT pick('int32'), pick('int64'), pick('double'), pick('text'), pick('blob'), pick('date'), "
                     + "pick('shortdate'), pick('time'), pick('param', 9), pick('null')"));
             Assert.Equal((1, 2), scalar.Calls.Single(call => call.Count == 2));
 
@@ -119,7 +113,7 @@ namespace garviVel.Tests
             Assert.True(cn.AddUserDefinedAggregateFunction(ref aggregate));
             cn.Execute("CREATE TABLE t(g, v); INSERT INTO t VALUES ('a', 1), ('b', 10), ('a', 2), ('b', 20), ('a', 3)");
             Assert.Equal(new object[] { "a", 6.0, "1+2+3", "b", 30.0, "10+20" },
-                Values("SELECT g, sumup(v), joinup(v) FROM t GROUP BY g ORDER BY g"));
+                Query.Values(cn, "SELECT g, sumup(v), joinup(v) FROM t GROUP BY g ORDER BY g"));
         }
 
         [Fact]
@@ -128,7 +122,7 @@ namespace garviVel.Tests
             ICollation collation = new Backwards();
             Assert.True(cn.AddUserDefinedCollation(ref collation));
             cn.Execute("CREATE TABLE t(s); INSERT INTO t VALUES ('b'), ('c'), ('a')");
-            Assert.Equal(new object[] { "c", "b", "a" }, Values("SELECT s FROM t ORDER BY s COLLATE backwards"));
+            Assert.Equal(new object[] { "c", "b", "a" }, Query.Values(cn, "SELECT s FROM t ORDER BY s COLLATE backwards"));
         }
 
         [Fact]
@@ -159,7 +153,7 @@ namespace garviVel.Tests
             cn.AddUserDefinedFunction(ref function);
             byte[] text = Encoding.UTF8.GetBytes("from memory ü");
             (scalar.Address, scalar.Length) = (memory.Put(text), text.Length);
-            Assert.Equal(new object[] { "from memory ü", text }, Values("SELECT pick('utf8ptr'), pick('blobptr')"));
+            Assert.Equal(new object[] { "from memory ü", text }, Query.Values(cn, "SELECT pick('utf8ptr'), pick('blobptr')"));
         }
     }
 }

@@ -25,12 +25,7 @@ namespace garviVel.Tests
 
         private static object Cell(cRecordset rs, int col) => Current(rs)[col];
 
-        private List<string> Names(string sql = "SELECT Name FROM Items ORDER BY Id")
-        {
-            string none = "";
-            Array rows = cn.OpenRecordset(sql).GetRows(-1, 0, ref none, false);
-            return Enumerable.Range(0, rows.GetLength(1)).Select(r => (string)rows.GetValue(0, r)).ToList();
-        }
+        private object[] Names() => Query.Values(cn, "SELECT Name FROM Items ORDER BY Id");
 
         [Fact]
         public void ReadsAndNavigatesAQuerysRows()
@@ -126,7 +121,7 @@ namespace garviVel.Tests
             fields[3].set_Value(ref made);
             rs.UpdateBatch();
 
-            Assert.Equal(new[] { "Apricot", "Berry", "Cherry", "Elder" }, Names());
+            Assert.Equal(new object[] { "Apricot", "Berry", "Cherry", "Elder" }, Names());
             cRecordset reread = cn.OpenRecordset("SELECT Made FROM Items WHERE Name = 'Elder'");
             Assert.Equal(made, Cell(reread, 0));
         }
@@ -160,12 +155,12 @@ namespace garviVel.Tests
             cRecordset rs = Items(readOnly: true);
             rs.Delete();
             Assert.ThrowsAny<Exception>(() => rs.UpdateBatch());
-            Assert.Equal(4, Names().Count);
+            Assert.Equal(4, Names().Length);
 
             cRecordset computed = cn.OpenRecordset("SELECT Id, Qty * 2 AS Twice FROM Items");
             computed.Delete();
             Assert.ThrowsAny<Exception>(() => computed.UpdateBatch());
-            Assert.Equal(4, Names().Count);
+            Assert.Equal(4, Names().Length);
         }
 
         [Fact]
@@ -208,7 +203,7 @@ namespace garviVel.Tests
             cConnection active = cn;
             copy.set_ActiveConnection(ref active);
             copy.UpdateBatch();
-            Assert.Equal(new[] { "Banana", "Bramble", "Cherry" }, Names());
+            Assert.Equal(new object[] { "Banana", "Bramble", "Cherry" }, Names());
 
             var table = (DataTable)rs.DataSource();
             Assert.Equal(3, table.Rows.Count);
