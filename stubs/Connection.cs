@@ -14,6 +14,7 @@ namespace garviVel.Stubs
     {
         internal static readonly DateTime VBDayZero = new DateTime(1899, 12, 30);
         internal const string DateFormat = "yyyy-MM-dd HH:mm:ss", ShortDateFormat = "yyyy-MM-dd", TimeFormat = "HH:mm:ss";
+        internal static readonly string[] DateForms = { DateFormat, ShortDateFormat, TimeFormat };
         private static readonly object idLock = new object();
         private static long lastUniqueID;
 

@@ -53,8 +53,7 @@ namespace garviVel.Stubs
 
         private void Load()
         {
-            SQLitePCL.sqlite3 handle = Cnn.Db.Handle;
-            Cnn.Check(raw.sqlite3_prepare_v2(handle, sql, out sqlite3_stmt stmt));
+            Cnn.Check(raw.sqlite3_prepare_v2(Cnn.Db.Handle, sql, out sqlite3_stmt stmt));
             using (stmt)
             {
                 int count = raw.sqlite3_column_count(stmt);
@@ -107,8 +106,7 @@ namespace garviVel.Stubs
                 case "DATE":
                 case "SHORTDATE":
                 case "TIME":
-                    if (value is string text && DateTime.TryParseExact(text,
-                        new[] { Connection.DateFormat, Connection.ShortDateFormat, Connection.TimeFormat },
+                    if (value is string text && DateTime.TryParseExact(text, Connection.DateForms,
                         CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date))
                         return column.DeclType == "TIME" ? Connection.VBDayZero + date.TimeOfDay : date;
                     return value;
@@ -129,9 +127,12 @@ namespace garviVel.Stubs
             _ => value
         };
 
+        /// <summary>The nearest row index there is (0 when there are no rows).</summary>
+        private int Clamp(int row) => Math.Clamp(row, 0, Math.Max(rows.Count - 1, 0));
+
         private void MoveTo(int row)
         {
-            current = Math.Clamp(row, 0, Math.Max(rows.Count - 1, 0));
+            current = Clamp(row);
             Raise(sink => sink.Move(current));
         }
 
@@ -156,7 +157,7 @@ namespace garviVel.Stubs
             Row row = rows[current];
             rows.RemoveAt(current);
             if (!row.Added) deleted.Add((current, row));
-            current = Math.Clamp(current, 0, Math.Max(rows.Count - 1, 0));
+            current = Clamp(current);
             Raise(sink => sink.Delete(current));
         }
 
@@ -321,7 +322,7 @@ namespace garviVel.Stubs
                 for (int i = deleted.Count - 1; i >= 0; i--) rows.Insert(Math.Min(deleted[i].At, rows.Count), deleted[i].Row);
                 deleted.Clear();
             }
-            current = Math.Clamp(current, 0, Math.Max(rows.Count - 1, 0));
+            current = Clamp(current);
             Raise(sink => sink.Reset());
         }
 

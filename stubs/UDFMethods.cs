@@ -75,7 +75,7 @@ namespace garviVel.Stubs
 
         /// <summary>Text in the stored forms, or a number as a VB date.</summary>
         public DateTime GetDateTime(int ParamIdxOneBased) => Arg(ParamIdxOneBased) is string text
-            ? DateTime.ParseExact(text, new[] { Connection.DateFormat, Connection.ShortDateFormat, Connection.TimeFormat }, CultureInfo.InvariantCulture, DateTimeStyles.None)
+            ? DateTime.ParseExact(text, Connection.DateForms, CultureInfo.InvariantCulture, DateTimeStyles.None)
             : DateTime.FromOADate(GetDouble(ParamIdxOneBased));
 
         public void SetResultError(ref string ErrorString) => error = ErrorString;
