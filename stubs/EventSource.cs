@@ -35,10 +35,8 @@ namespace garviVel.Stubs
             get
             {
                 lock (sinks)
-                {
-                    Type providerType = typeof(TEvents).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-                    return provider ??= (TEvents)Activator.CreateInstance(providerType, this);
-                }
+                    return provider ??= (TEvents)Activator.CreateInstance(
+                        typeof(TEvents).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider, this);
             }
         }
 
