@@ -73,8 +73,8 @@ namespace garviVel
         /// </summary>
         private System.Collections.ArrayList m_aEventSinkHelpers;
         /// <summary>
-        /// Null means either not yet looked up or released after the last remove. The add methods
-        /// test it to decide whether Init must run.
+        /// Null means either not yet looked up or released after the last remove or by Dispose. The
+        /// add methods test it to decide whether Init must run.
         /// </summary>
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		
@@ -229,8 +229,30 @@ namespace garviVel
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)host;
 		}
 
+        /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, as the last
+        /// remove does.
+        /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__cConnection_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize((object)this); 
         }
 

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using garviVel.Stubs;
 using Xunit;
 
@@ -185,6 +187,15 @@ namespace garviVel.Tests
             rs.Delete();
             rs.ResetChanges();
             Assert.Equal(new[] { "QueryFinished", "Move 1", "FieldChange 1 2", "AddNew 4", "Delete 3", "Reset" }, seen);
+
+            // A provider made as the runtime makes it unadvises its sinks when disposed, before the
+            // release of the connection point that only Windows has.
+            var provider = (IDisposable)Activator.CreateInstance(
+                typeof(__cRecordset_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider, rs);
+            ((__cRecordset_Event)provider).Move += row => seen.Add("Move after Dispose");
+            Assert.Throws<PlatformNotSupportedException>(provider.Dispose);
+            rs.MoveFirst();
+            Assert.Equal("Move 0", seen.Last());
         }
 
         [Fact]
