@@ -1,6 +1,6 @@
 namespace garviVel{
 [System.Runtime.InteropServices.Guid("F0B47661-0BE1-4D40-B71A-132936C0688F")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags)(4304))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.ComImport]
 public interface _cStringCompare
 {

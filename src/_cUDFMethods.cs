@@ -1,6 +1,6 @@
 namespace garviVel{
 [System.Runtime.InteropServices.GuidAttribute("5DF2D950-F1E2-48A2-BDD5-BB7DD060A285")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags)(4304))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.ComImport]
 public interface _cUDFMethods
 {

@@ -1,6 +1,6 @@
 namespace garviVel{
 [System.Runtime.InteropServices.Guid("FA1E015F-3766-458A-A7E5-72F0CE9EDE72")]
-[System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 [System.Runtime.InteropServices.ComImport]
 public class cCommandClass : _cCommand,
   cCommand

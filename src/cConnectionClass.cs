@@ -7,7 +7,7 @@ namespace garviVel
 
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("4901E5C7-2EFB-436E-8359-F369F3956E5D")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.CoClass(typeof(cConnectionClass))]
     public interface cConnection : __cConnection_Event
     {
@@ -135,7 +135,7 @@ namespace garviVel
     }
 
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("garviVel.__cConnection\0\0")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("C1323921-ADC1-427F-B753-4D5769BE734E")]
