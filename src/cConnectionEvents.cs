@@ -80,13 +80,10 @@ namespace garviVel
 		
 		private void Init()
 		{
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
             System.Guid IID_Sink = new System.Guid(new byte[] {0xcb, 0x76, 0xe3, 0x10, 0x84, 0x9, 0x74, 0x44, 0xa0, 0x68, 0x37, 0xd0, 0x26, 0xdc, 0xcc, 0x8});
             // A failing HRESULT surfaces as an exception, which leaves m_ConnectionPoint null, so
             // the next add retries Init.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_Sink, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_Sink, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -132,8 +129,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon = this.m_aEventSinkHelpers;
-                        __cConnection_SinkHelper eventSinkHelper = (__cConnection_SinkHelper)icon[i];
+                        __cConnection_SinkHelper eventSinkHelper = (__cConnection_SinkHelper)this.m_aEventSinkHelpers[i];
                         // Delegate.Equals compares target and method, so a new delegate built from
                         // the same method and object matches the stored one.
                         if ((eventSinkHelper.m_CommitTransCompleteDelegate != null) && (eventSinkHelper.m_CommitTransCompleteDelegate.Equals(handler)))
@@ -197,8 +193,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon_2 = this.m_aEventSinkHelpers;
-                        __cConnection_SinkHelper eventSinkHelper = (__cConnection_SinkHelper)icon_2[i];
+                        __cConnection_SinkHelper eventSinkHelper = (__cConnection_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((eventSinkHelper.m_RollbackTransCompleteDelegate != null) && (eventSinkHelper.m_RollbackTransCompleteDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -253,7 +248,7 @@ namespace garviVel
             {
                 System.Threading.Monitor.Exit(this);
             }
-            System.GC.SuppressFinalize((object)this); 
+            System.GC.SuppressFinalize(this); 
         }
 
         event __cConnection_CommitTransCompleteEventHandler __cConnection_Event.CommitTransComplete

@@ -127,12 +127,9 @@ namespace garviVel
 		/// </summary>
 		private void Init()
 		{
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
             // The Guid(byte[]) constructor requires exactly 16 bytes.
             System.Guid IID_Sink = new System.Guid(new byte[] {0xb3, 0xdb, 0x77, 0x3a, 0x30, 0xd, 0xd7, 0x49, 0x81, 0xf7, 0xec, 0x5a, 0xb2, 0xd4, 0x61, 0x85});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_Sink, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_Sink, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -180,8 +177,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon = this.m_aEventSinkHelpers;
-                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)icon[i];
+                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)this.m_aEventSinkHelpers[i];
                         // Delegates compare by target and method list, so a delegate rebuilt from
                         // the same method and object also matches.
                         if ((eventSinkHelper.m_FieldChangeDelegate != null) && (eventSinkHelper.m_FieldChangeDelegate.Equals(handler)))
@@ -249,8 +245,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon_2 = this.m_aEventSinkHelpers;
-                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)icon_2[i];
+                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((eventSinkHelper.m_MoveDelegate != null) && (eventSinkHelper.m_MoveDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -311,8 +306,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon_3 = this.m_aEventSinkHelpers;
-                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)icon_3[i];
+                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((eventSinkHelper.m_AddNewDelegate != null) && (eventSinkHelper.m_AddNewDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -373,8 +367,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon_4 = this.m_aEventSinkHelpers;
-                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)icon_4[i];
+                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((eventSinkHelper.m_DeleteDelegate != null) && (eventSinkHelper.m_DeleteDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -436,8 +429,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon_5 = this.m_aEventSinkHelpers;
-                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)icon_5[i];
+                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((eventSinkHelper.m_QueryFinishedDelegate != null) && (eventSinkHelper.m_QueryFinishedDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -499,8 +491,7 @@ namespace garviVel
                     int lCount = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < lCount; i++)
                     {
-                        var icon_6 = this.m_aEventSinkHelpers;
-                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)icon_6[i];
+                        __cRecordset_SinkHelper eventSinkHelper = (__cRecordset_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((eventSinkHelper.m_ResetDelegate != null) && (eventSinkHelper.m_ResetDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -555,7 +546,7 @@ namespace garviVel
             {
                 System.Threading.Monitor.Exit(this);
             }
-            System.GC.SuppressFinalize((object)this);
+            System.GC.SuppressFinalize(this);
         }
 
         event __cRecordset_FieldChangeEventHandler __cRecordset_Event.FieldChange
