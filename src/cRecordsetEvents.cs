@@ -21,49 +21,49 @@ namespace garviVel
         public __cRecordset_FieldChangeEventHandler m_FieldChangeDelegate;
 		
 		/// <summary>
-		/// Passes Index and Status on exactly as the source supplied them. No range check is made
-		/// here.
+		/// Passes RowIdxZeroBased and ColIdxZeroBased on exactly as the source supplied them. No
+		/// range check is made here.
 		/// </summary>
-		public void FieldChange(int Index, int Status)
+		public void FieldChange(int RowIdxZeroBased, int ColIdxZeroBased)
 		{
             if (m_FieldChangeDelegate != null)
-                m_FieldChangeDelegate(Index, Status);
+                m_FieldChangeDelegate(RowIdxZeroBased, ColIdxZeroBased);
 		}
 		
         public __cRecordset_MoveEventHandler m_MoveDelegate;
 		
 		/// <summary>
-		/// pcRows goes to the delegate unaltered. The helper adds no validation or meaning to the
-		/// count.
+		/// NewRowIdxZeroBased goes to the delegate unaltered. The helper adds no validation or
+		/// meaning to the index.
 		/// </summary>
-		public void Move(int pcRows)
+		public void Move(int NewRowIdxZeroBased)
 		{
             if (m_MoveDelegate != null)
-                m_MoveDelegate(pcRows);
+                m_MoveDelegate(NewRowIdxZeroBased);
 		}
 		
         public __cRecordset_AddNewEventHandler m_AddNewDelegate;
 		
 		/// <summary>
-		/// Runs the AddNew delegate with the source's row count, or does nothing if this helper was
+		/// Runs the AddNew delegate with the source's row index, or does nothing if this helper was
 		/// created for another event.
 		/// </summary>
-		public void AddNew(int pcRows)
+		public void AddNew(int NewRowIdxZeroBased)
 		{
             if (m_AddNewDelegate != null)
-                m_AddNewDelegate(pcRows);
+                m_AddNewDelegate(NewRowIdxZeroBased);
 		}
 		
         public __cRecordset_DeleteEventHandler m_DeleteDelegate;
 		
 		/// <summary>
-		/// Same pattern as AddNew: the count reaches the delegate only in helpers made by
+		/// Same pattern as AddNew: the index reaches the delegate only in helpers made by
 		/// add_Delete.
 		/// </summary>
-		public void Delete(int pcRows)
+		public void Delete(int NewRowIdxZeroBased)
 		{
             if (m_DeleteDelegate != null)
-                m_DeleteDelegate(pcRows);
+                m_DeleteDelegate(NewRowIdxZeroBased);
 		}
 		
         public __cRecordset_QueryFinishedEventHandler m_QueryFinishedDelegate;
